@@ -1,0 +1,7 @@
+namespace LanneDor.TLC.ViewModels
+{
+    public class LogRequest : DataTableRequest
+    {
+        public string LogTypes { get; set; }
+    }
+}

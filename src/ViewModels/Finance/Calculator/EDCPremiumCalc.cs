@@ -1,0 +1,9 @@
+namespace LanneDor.TLC.ViewModels
+{
+    public class EDCPremiumCalc
+    {
+        public decimal EDCPremium { get; set; }
+        public decimal CashSpot { get; set; }
+        public decimal SpotRate { get; set; }
+    }
+}
