@@ -1,0 +1,6 @@
+namespace LanneDor.TLC.ViewModels
+{
+    public class Address
+    {
+    }
+}
