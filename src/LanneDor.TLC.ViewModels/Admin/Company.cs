@@ -14,7 +14,7 @@ namespace LanneDor.TLC.ViewModels
         public EncryptionKey EncryptionKey { get; set; }
         public Contact Contact { get; set; }
 
-        public System.Collections.Generic.List<Address> Addresses { get; set; }
+        public List<Address> Addresses { get; set; }
 
         public string Tenant { get; set; }
 

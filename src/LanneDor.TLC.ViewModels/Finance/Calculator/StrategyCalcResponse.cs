@@ -12,9 +12,9 @@ namespace LanneDor.TLC.ViewModels
         public VARConfidence VARLevelsMax { get; set; } = new VARConfidence();
         public ICollection<PLAsPerVar> Strategy1 { get; set; } = new List<PLAsPerVar>();
         public ICollection<PLAsPerVar> Strategy2 { get; set; } = new List<PLAsPerVar>();
-        public ICollection<LanneDor.TLC.ViewModels.StrategyRate> StrategyList { get; set; } = new List<LanneDor.TLC.ViewModels.StrategyRate>();
+        public ICollection<StrategyRate> StrategyList { get; set; } = new List<StrategyRate>();
         public ICollection<PLAsPerVar> PLAsPerVarList { get; set; } = new List<PLAsPerVar>();
-        public ICollection<LanneDor.TLC.ViewModels.StrategyPayOff> StrategyPayOffList { get; set; } = new List<LanneDor.TLC.ViewModels.StrategyPayOff>();
+        public ICollection<StrategyPayOff> StrategyPayOffList { get; set; } = new List<StrategyPayOff>();
     }
 
     public class VARConfidence
